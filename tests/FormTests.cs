@@ -90,6 +90,7 @@ namespace DewPointMeter.Tests
                 f.Press("btn_OK");
             });
             Assert.Equal(40, Program.Param.Equipment[0].TempTop);
+            Assert.False(Program.Param.Equipment[0].EnableSave);
             Assert.Equal("A", Program.Param.Equipment[0].EquipName);
 
             main.Get<ListView>("lst_Equip").Items[0].Selected = true;
@@ -108,6 +109,15 @@ namespace DewPointMeter.Tests
             Program.Param = new SysParam { PortName = "COM3", Baudrate = 19200, DataBit = 7, Parity = Parity.Even, StopBit = StopBits.Two, Handshake = Handshake.RequestToSend };
             frmMain main = new frmMain();
             main.Show();
+            string refusal = null;
+            Modal.Run(() => main.Press("btn_Set"), f =>
+            {
+                f.Get<ComboBox>("cmb_baud").Text = "abc";
+                f.Press("btn_OK");
+            }, box => { refusal = box.Text; CloseMessage(box); }, f => f.DialogResult = DialogResult.Cancel);
+            Assert.Equal(Lauguage.Lan.GetEn("错误"), refusal);
+            Assert.Equal(19200, Program.Param.Baudrate);
+
             Modal.Run(() => main.Press("btn_Set"), f =>
             {
                 Assert.Equal("COM3", f.Get<ComboBox>("cmb_port").Text);

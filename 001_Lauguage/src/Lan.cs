@@ -19,14 +19,16 @@ namespace Lauguage
                 string path = AppDomain.CurrentDomain.BaseDirectory + @"\lan\lan.js";
                 if (File.Exists(path))
                 {
-                    System.IO.Stream ms2 = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
-                    System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf2 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                    // Only System.String may be bound, so any other type name in the file throws
-                    // and the catch leaves the table as it was.
-                    bf2.Binder = new StringOnlyBinder();
-                    // The file holds one binary-serialized string whose text must parse as a JSON
-                    // object keyed by the Chinese text.
-                    json_translate = JObject.Parse(bf2.Deserialize(ms2).ToString());
+                    using (System.IO.Stream ms2 = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    {
+                        System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf2 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                        // Only System.String may be bound, so any other type name in the file throws
+                        // and the catch leaves the table as it was.
+                        bf2.Binder = new StringOnlyBinder();
+                        // The file holds one binary-serialized string whose text must parse as a JSON
+                        // object keyed by the Chinese text.
+                        json_translate = JObject.Parse(bf2.Deserialize(ms2).ToString());
+                    }
                 }
             }
             catch (System.Exception ex)

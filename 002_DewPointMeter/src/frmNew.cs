@@ -56,6 +56,7 @@ namespace DewPointMeter
                 num_DL.Value = (decimal)equip.DewLow;
                 num_DT.Value = (decimal)equip.DewTop;
                 num_AlarmFRQ.Value = (decimal)equip.AlarmFRQ;
+                chk_SaveEN.Checked = equip.EnableSave;
 
                 // Only indices 0 and 1 exist, so any other mode throws.
                 cmb_Mode.SelectedIndex = equip.CommMode;  //设置下拉菜单为设备当前通讯模式

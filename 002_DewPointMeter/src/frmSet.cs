@@ -60,9 +60,16 @@ namespace DewPointMeter
         private void btn_OK_Click(object sender, EventArgs e)
         {
             //获取各个设置值并写入参数设置文件中
-            Program.Param.Baudrate = Convert.ToInt32(cmb_baud.Text);
-            // Fields are written one by one, and the baud box accepts typed text. If a conversion
-            // throws, the earlier fields stay changed and DialogResult is not set.
+            // The baud box accepts typed text, so it is checked before any field is written; the
+            // other boxes are drop-down lists.
+            int baudrate;
+            if (!int.TryParse(cmb_baud.Text, out baudrate))
+            {
+                MessageBox.Show(Lauguage.Lan.GetEn("请输入正确的波特率！"), Lauguage.Lan.GetEn("错误"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                cmb_baud.Focus();
+                return;
+            }
+            Program.Param.Baudrate = baudrate;
             Program.Param.DataBit = Convert.ToInt32(cmbdatabit.Text);
             // Enum.Parse is case-sensitive and throws unless the text is an enum name or number.
             Program.Param.Parity = (System.IO.Ports.Parity)Enum.Parse(typeof(System.IO.Ports.Parity), cmbparity.Text);
