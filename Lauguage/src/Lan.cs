@@ -19,19 +19,19 @@ namespace Lauguage
                 string path = AppDomain.CurrentDomain.BaseDirectory + @"\lan\lan.js";
                 if (File.Exists(path))
                 {
-                    using (System.IO.Stream ms2 = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    using (System.IO.Stream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
                     {
-                        System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf2 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                        System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
                         // Only System.String may be bound, so any other type name in the file throws
                         // and the catch leaves the table as it was.
-                        bf2.Binder = new StringOnlyBinder();
+                        formatter.Binder = new StringOnlyBinder();
                         // The file holds one binary-serialized string whose text must parse as a JSON
                         // object keyed by the Chinese text.
-                        json_translate = JObject.Parse(bf2.Deserialize(ms2).ToString());
+                        json_translate = JObject.Parse(formatter.Deserialize(stream).ToString());
                     }
                 }
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
@@ -43,10 +43,10 @@ namespace Lauguage
             // input unchanged.
             if ((json_translate != null) && (m_index == 1))
             {
-                object obj2 = json_translate[zh];
-                if (obj2 != null)
+                object translation = json_translate[zh];
+                if (translation != null)
                 {
-                    str = obj2.ToString();
+                    str = translation.ToString();
                 }
             }
             return str;
