@@ -55,7 +55,7 @@ namespace DewPointMeter
                 num_HT.Value = (decimal)equip.HumiTop;
                 num_DL.Value = (decimal)equip.DewLow;
                 num_DT.Value = (decimal)equip.DewTop;
-                num_AlarmFRQ.Value = (decimal)equip.AlarmFRQ;
+                num_AlarmFRQ.Value = equip.AlarmFRQ;
                 chk_SaveEN.Checked = equip.EnableSave;
 
                 // Only indices 0 and 1 exist, so any other mode throws.
@@ -130,7 +130,7 @@ namespace DewPointMeter
             else //在编辑模式时
             {
                 // Only a changed address is checked, so the meter never matches its own entry.
-                if ((decimal)Address != num_Address.Value)
+                if (Address != num_Address.Value)
                 {
                     for (int i = 0; i < Program.Param.Equipment.Count; i++)
                     {
