@@ -35,7 +35,6 @@ namespace DewPointMeter
                 cmbdatabit.SelectedIndex = 3;
                 cmbhand.SelectedIndex = 0;
                 cmbstopbit.SelectedIndex = 0;
-                cmbhand.SelectedIndex = 0;
                 cmbparity.SelectedIndex = 0;
 
                 //根据参数设置文件写入通讯参数设置
